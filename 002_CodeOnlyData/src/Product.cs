@@ -1,0 +1,10 @@
+namespace CodeOnlyData
+{
+    public class Product
+    {
+        public int ProductId { get; set; }
+        public string Name { get; set; }
+        public int CategoryId { get; set; }
+        public decimal Price { get; set; }
+    }
+}
