@@ -1,10 +1,10 @@
 namespace SimpleFKAssociation {
     
-    public class AdventureWorksEntities : System.Data.Objects.ObjectContext {
+    public class AdventureWorksEntities : System.Data.Entity.Core.Objects.ObjectContext {
         
-        private System.Data.Objects.ObjectSet<Employee> _Employees;
+        private System.Data.Entity.Core.Objects.ObjectSet<Employee> _Employees;
         
-        private System.Data.Objects.ObjectSet<Contact> _Contacts;
+        private System.Data.Entity.Core.Objects.ObjectSet<Contact> _Contacts;
         
         public AdventureWorksEntities() : 
                 base("name=AdventureWorksEntities", "AdventureWorksEntities") {
@@ -16,12 +16,12 @@ namespace SimpleFKAssociation {
             this.ContextOptions.LazyLoadingEnabled = true;
         }
         
-        public AdventureWorksEntities(System.Data.EntityClient.EntityConnection connection) : 
+        public AdventureWorksEntities(System.Data.Entity.Core.EntityClient.EntityConnection connection) : 
                 base(connection, "AdventureWorksEntities") {
             this.ContextOptions.LazyLoadingEnabled = true;
         }
         
-        public System.Data.Objects.ObjectSet<Employee> Employees {
+        public System.Data.Entity.Core.Objects.ObjectSet<Employee> Employees {
             get {
                 if ((this._Employees == null)) {
                     this._Employees = base.CreateObjectSet<Employee>("Employees");
@@ -30,7 +30,7 @@ namespace SimpleFKAssociation {
             }
         }
         
-        public System.Data.Objects.ObjectSet<Contact> Contacts {
+        public System.Data.Entity.Core.Objects.ObjectSet<Contact> Contacts {
             get {
                 if ((this._Contacts == null)) {
                     this._Contacts = base.CreateObjectSet<Contact>("Contacts");

@@ -1,4 +1,4 @@
-using System.Data.Objects;
+using System.Data.Entity.Core.Objects;
 
 namespace EF40Data
 {
@@ -35,7 +35,7 @@ namespace EF40Data
             OnContextCreated();
         }
       
-        public EF40Entities(System.Data.EntityClient.EntityConnection connection)
+        public EF40Entities(System.Data.Entity.Core.EntityClient.EntityConnection connection)
             : base(connection, "EF40Entities")
         {
             this.ContextOptions.LazyLoadingEnabled = true;

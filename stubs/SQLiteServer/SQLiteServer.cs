@@ -1,4 +1,4 @@
-// Stands in for SQL Server: SQLite files through System.Data.SQLite.EF6, which can't create or delete them.
+// Stands in for SQL Server with SQLite database files.
 using System.Data.Common;
 using System.Data.Entity;
 using System.Data.Entity.Core.Common;
@@ -40,38 +40,32 @@ namespace SQLiteServer
             return _services.GetProviderManifest(manifestToken);
         }
 
-        private static string FileOf(DbConnection connection)
-        {
-            return new SQLiteConnectionStringBuilder(connection.ConnectionString).DataSource;
-        }
-
         protected override bool DbDatabaseExists(DbConnection connection, int? commandTimeout, StoreItemCollection storeItemCollection)
         {
-            return File.Exists(FileOf(connection));
+            return File.Exists(new SQLiteConnectionStringBuilder(connection.ConnectionString).DataSource);
         }
 
         protected override void DbDeleteDatabase(DbConnection connection, int? commandTimeout, StoreItemCollection storeItemCollection)
         {
             SQLiteConnection.ClearAllPools();
-            File.Delete(FileOf(connection));
+            File.Delete(new SQLiteConnectionStringBuilder(connection.ConnectionString).DataSource);
         }
 
         protected override string DbCreateDatabaseScript(string providerManifestToken, StoreItemCollection storeItemCollection)
         {
             return string.Concat(
-                from set in storeItemCollection.GetItems<EntityContainer>().SelectMany(c => c.BaseEntitySets.OfType<EntitySet>())
+                from set in storeItemCollection.GetItems<EntityContainer>().Single().EntitySets
                 let columns = set.ElementType.Properties.Select(p => p.Name + " "
                     + (p.StoreGeneratedPattern == StoreGeneratedPattern.Identity ? "integer" : p.TypeName)
                     + (p.Nullable ? "" : " NOT NULL"))
-                let key = set.ElementType.KeyMembers.Select(m => m.Name)
-                select $"CREATE TABLE {set.Table ?? set.Name} ({string.Join(", ", columns)}, PRIMARY KEY ({string.Join(", ", key)}));");
+                select $"CREATE TABLE {set.Table ?? set.Name} ({string.Join(", ", columns)}, "
+                    + $"PRIMARY KEY ({string.Join(", ", set.ElementType.KeyMembers.Select(m => m.Name))}));");
         }
 
         protected override void DbCreateDatabase(DbConnection connection, int? commandTimeout, StoreItemCollection storeItemCollection)
         {
-            using (var file = new SQLiteConnection(connection.ConnectionString))
+            using (var file = new SQLiteConnection(connection.ConnectionString).OpenAndReturn())
             {
-                file.Open();
                 new SQLiteCommand(DbCreateDatabaseScript(null, storeItemCollection), file).ExecuteNonQuery();
             }
         }

@@ -1,8 +1,0 @@
-namespace CodeOnlyData
-{
-    public class Category
-    {
-        public int CategoryId { get; set; }
-        public string Name { get; set; }
-    }
-}
