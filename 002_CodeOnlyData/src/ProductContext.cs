@@ -16,14 +16,14 @@ namespace CodeOnlyData
 
             // CategoryId 1 matches stationery only while it is the first category saved into the
             // fresh database.
-            var Products = new List<Product>
+            var products = new List<Product>
             {
                 new Product() { Name = "Pencil", CategoryId=1, Price = 1000 },
                 new Product() { Name = "Pen", CategoryId=1, Price = 2000 }
             };
 
             context.Categories.Add(stationery);
-            Products.ForEach(p => context.Products.Add(p));
+            products.ForEach(p => context.Products.Add(p));
         }
     }
 
